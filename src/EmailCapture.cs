@@ -44,8 +44,7 @@ namespace PELDEBEX.ServerCluster.Email.Capture
             // fail when saved.
             Timestamp   = SqlDateTime.MinValue.Value;
             // EmailFiles starts as an empty list so new captures can be added to at once. The
-            // setter still accepts null, which is why equality and hashing guard against a null
-            // list.
+            // setter still accepts null, which is why equality guards against a null list.
             EmailFiles  = new List<string>();
         }
 
@@ -205,10 +204,10 @@ namespace PELDEBEX.ServerCluster.Email.Capture
                 result = (result * 397) ^ ReceivedDate.GetHashCode();
                 result = (result * 397) ^ Status.GetHashCode();
                 result = (result * 397) ^ EmailCaptureFolderId.GetHashCode();
-                result = (result * 397) ^ (EmailFiles != null ? EmailFiles.GetHashCode() : 0);
                 result = (result * 397) ^ Timestamp.GetHashCode();
-                // Size is left out of the hash. That keeps equal objects hashing alike, since a
-                // hash may use any subset of the fields compared in Equals.
+                // Size and EmailFiles are left out of the hash. That keeps equal objects hashing
+                // alike, since a hash may use any subset of the fields compared in Equals, and
+                // EmailFiles is compared by content, which the list's own hash does not follow.
                 result = (result * 397) ^ Version.GetHashCode();
                 result = (result * 397) ^ IsRemoved.GetHashCode();
 

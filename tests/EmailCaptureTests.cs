@@ -32,6 +32,12 @@ namespace PELDEBEX.ServerCluster.Email.Capture.Tests
         }
 
         [Fact]
+        public void EqualCapturesHashAlike()
+        {
+            Assert.Equal(Capture("a.eml").GetHashCode(), Capture("a.eml").GetHashCode());
+        }
+
+        [Fact]
         public void EmailFilesAreComparedByContentAndOrder()
         {
             Assert.NotEqual(Capture("a.eml", "b.eml"), Capture("b.eml", "a.eml"));
