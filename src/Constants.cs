@@ -1,5 +1,3 @@
-using System.Runtime.CompilerServices;
-
 namespace PELDEBEX.ServerCluster.Email.Capture;
 
 public static class Constants
